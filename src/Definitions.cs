@@ -82,7 +82,7 @@ namespace ReplicationSchemaOptionReader
 				case SQLServerVersion.SQLServer2000:
 					// The 2000 table only goes up to 0x8000, so any bit above that finds no row
 					// here.
-					return LoadSQLServer2000SchemaOptons(type);
+					return LoadSQLServer2000SchemaOptions(type);
 				case SQLServerVersion.SQLServer2005:
 					return LoadSQLServer2005SchemaOptions(type);
 				case SQLServerVersion.SQLServer2008:
@@ -314,7 +314,7 @@ namespace ReplicationSchemaOptionReader
 		/// The 2000 option table. Its highest row is 0x8000, so the 2000 tables span only the low
 		/// 16 bits. Both types skip 0x4 and 0x8, and only merge skips 0x2.
 		/// </summary>
-		private static List<SchemaOption> LoadSQLServer2000SchemaOptons(ReplicationType type)
+		private static List<SchemaOption> LoadSQLServer2000SchemaOptions(ReplicationType type)
 		{
             // A new list is built per call, so callers own and may change it.
             List<SchemaOption> options = new List<SchemaOption>();
